@@ -18,9 +18,9 @@ public class TopKontrol1 : MonoBehaviour
   
     void FixedUpdate()
     {
-        float float_x = Input.GetAxis("Horizontal");
-        float float_z = Input.GetAxis("Vertical");
-        Vector3 kuvvet = new Vector3(float_x, 0, float_z);
+        float yatay = Input.GetAxis("Horizontal");
+        float dikey = Input.GetAxis("Vertical");
+        Vector3 kuvvet = new Vector3(yatay, 0, dikey);
         // Axis values range from -1 to 1. Full right with hiz 10 pushes with force (10, 0, 0).
         fizik.AddForce(kuvvet * hiz);
     }
